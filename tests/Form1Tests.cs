@@ -39,6 +39,13 @@ namespace 参考文献生成器
 
         static Control Find(Form1 form, string name) => form.Controls.Find(name, true).Single();
 
+        // Selects the tab that holds the control, as the user would before using it.
+        static void ShowTab(Form1 form, Control control)
+        {
+            ((TabControl)Find(form, "tabControl1")).SelectedTab = (TabPage)control.Parent;
+            Application.DoEvents();
+        }
+
         static string List(Form1 form) => Find(form, "doclist").Text;
 
         static string Caption(Form1 form) => Find(form, "groupBox2").Text;
@@ -68,8 +75,7 @@ namespace 参考文献生成器
         static List<string> Add(Form1 form, string button, DialogResult answer, params string[] fields)
         {
             var add = (Button)Find(form, button);
-            ((TabControl)Find(form, "tabControl1")).SelectedTab = (TabPage)add.Parent;
-            Application.DoEvents();
+            ShowTab(form, add);
             foreach (var field in fields)
             {
                 var pair = field.Split(new[] { '=' }, 2);
@@ -149,10 +155,13 @@ namespace 参考文献生成器
             Adds("LWTJ", expected, "LWZZ=A", "LWTM=T", "LWBCD=" + place, "LWBCDW=U", "LWNF=2010");
         }
 
+        static readonly string[] Report = { "BGZZ=A", "BGTM=T", "BGD=X", "ZBDW=U", "BGNF=2010" };
+        const string Entry = " A.T[R].X:U, 2010.\r\n";
+
         [Fact]
         public void ReportLayout()
         {
-            Adds("BGTJ", "[1] A.T[R].X:U, 2010.\r\n", "BGZZ=A", "BGTM=T", "BGD=X", "ZBDW=U", "BGNF=2010");
+            Adds("BGTJ", "[1]" + Entry, Report);
         }
 
         [Theory]
@@ -163,9 +172,6 @@ namespace 参考文献生成器
         {
             Adds("WXTJ", expected, "WXZRZ=" + responsible, "WXTM=T", "WXCBN=" + year, "WXYYRQ=2012-3-1", "WXFWLJ=path");
         }
-
-        static readonly string[] Report = { "BGZZ=A", "BGTM=T", "BGD=X", "ZBDW=U", "BGNF=2010" };
-        const string Entry = " A.T[R].X:U, 2010.\r\n";
 
         [Fact]
         public void NumberingCountsAndCancelGivesTheNumberBack()
@@ -216,9 +222,8 @@ namespace 参考文献生成器
             WithForm(form =>
             {
                 var box = Find(form, name);
-                ((TabControl)Find(form, "tabControl1")).SelectedTab = (TabPage)box.Parent;
+                ShowTab(form, box);
                 var other = box.Parent.Controls.OfType<Button>().Single();
-                Application.DoEvents();
                 Assert.Equal(hint, box.Text);
                 box.Focus();
                 Assert.Equal("", box.Text);
