@@ -361,7 +361,7 @@ namespace 参考文献生成器
                     else if (this.LWJZB.Text == "" && this.LWJCBD.Text == "" && this.LWJQZYM.Text != "形如 “32-42”")
                         doc = doc + this.LWJM.Text + "[C]." + this.LWJCBDW.Text + ", " + this.LWJCBNF.Text +":" + this.LWJQZYM.Text  + ".\r\n";
                     else if (this.LWJZB.Text != "" && this.LWJCBD.Text != "" && this.LWJQZYM.Text == "形如 “32-42”")
-                        doc = doc + this.LWJZB.Text + "." + this.LWJM.Text + "[C]." + this.LWJCBD.Text + ":" + this.LWJCBDW.Text + ", " + this.LWJCBNF.Text + ".\r\n";
+                        doc = doc + this.LWJZB.Text + "." + this.LWJM.Text + "[C]." + this.LWJCBD.Text + ": " + this.LWJCBDW.Text + ", " + this.LWJCBNF.Text + ".\r\n";
                     else if (this.LWJZB.Text != "" && this.LWJCBD.Text == "" && this.LWJQZYM.Text != "形如 “32-42”")
                         doc = doc + this.LWJZB.Text + "." + this.LWJM.Text + "[C]." + this.LWJCBDW.Text + ", " + this.LWJCBNF.Text + ":" + this.LWJQZYM.Text + ".\r\n";
                     else if (this.LWJZB.Text == "" && this.LWJCBD.Text != "" && this.LWJQZYM.Text != "形如 “32-42”")

@@ -138,7 +138,7 @@ namespace 参考文献生成器
         [InlineData("E", "", "形如 “32-42”", "E.C[C].P, 2010.")]
         [InlineData("", "X", "形如 “32-42”", "C[C].X: P, 2010.")]
         [InlineData("", "", "1-2", "C[C].P, 2010:1-2.")]
-        [InlineData("E", "X", "形如 “32-42”", "E.C[C].X:P, 2010.")]
+        [InlineData("E", "X", "形如 “32-42”", "E.C[C].X: P, 2010.")]
         [InlineData("E", "", "1-2", "E.C[C].P, 2010:1-2.")]
         [InlineData("", "X", "1-2", "C[C].X: P, 2010:1-2.")]
         [InlineData("E", "X", "1-2", "E.C[C].X: P, 2010:1-2.")]
