@@ -329,7 +329,7 @@ namespace 参考文献生成器
             this.BZTJ.TabIndex = 30;
             this.BZTJ.Text = "添加";
             this.BZTJ.UseVisualStyleBackColor = true;
-            this.BZTJ.Click += new System.EventHandler(this.button1_Click);
+            this.BZTJ.Click += new System.EventHandler(this.BZTJ_Click);
             // 
             // BZBC
             // 

@@ -106,10 +106,9 @@ namespace 参考文献生成器
         }
 
         /// <summary>
-        /// Newspaper entry ([N]). The designer wires this handler to BZTJ. All five fields are
-        /// required, so there is a single layout.
+        /// Newspaper entry ([N]). All five fields are required, so there is a single layout.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void BZTJ_Click(object sender, EventArgs e)
         {
             if (this.BZZZ.Text != "形如 “张三,李四”" && this.BZTM.Text != "" && this.BZM.Text != "" && this.BZCBRQ.Text != "" && this.BZBC.Text != "" )
             {
