@@ -6,19 +6,19 @@ namespace 参考文献生成器
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Number for the next entry. Each add handler takes it with i++ while building the text
-        /// and takes one back if the user cancels. That keeps i - 1 equal to the entries in doclist
-        /// and the group box caption.
+        /// Number for the next entry. Each add handler takes it with nextNumber++ while building the
+        /// text and takes one back if the user cancels. That keeps nextNumber - 1 equal to the entries
+        /// in doclist and the group box caption.
         /// </summary>
-        private int i=1;
+        private int nextNumber=1;
         public Form1()
         {
             InitializeComponent();
         }
 
         /// <summary>
-        /// Handled on Click, not LinkClicked. Setting i back to 1 restarts numbering, so the first
-        /// entry after a clear is "[1]" again. On Cancel nothing changes.
+        /// Handled on Click, not LinkClicked. Setting nextNumber back to 1 restarts numbering, so the
+        /// first entry after a clear is "[1]" again. On Cancel nothing changes.
         /// </summary>
         private void linkLabel1_Click(object sender, EventArgs e)
         {
@@ -26,8 +26,8 @@ namespace 参考文献生成器
                             "提示！",MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 doclist.Text = "";
-                i = 1;
-                groupBox2.Text = "已添加 " + (i-1)+" 篇参考文献";
+                nextNumber = 1;
+                groupBox2.Text = "已添加 " + (nextNumber-1)+" 篇参考文献";
             }
         }
 
@@ -73,11 +73,11 @@ namespace 参考文献生成器
             if (this.QKTM.Text != "" && this.QKM.Text != "" && this.QKCBNF.Text != "" && this.QKQS.Text != "" && this.QKZZ.Text != "形如 “张三,李四”")
             {
                 
-                    // i is used up here, before the user confirms. The else branch below rolls it
-                    // back.
-                    string doc =  "[" + i++ + "] " + this.QKZZ.Text + "." + this.QKTM.Text + "[J]." + this.QKM.Text + ", ";
-                    // With i = 3, year 2012, volume 5, issue 3 and pages 32-42 the result is "[3]
-                    // A.T[J].J, 2012, 5(3):32-42." plus CRLF. Without a volume the tail is
+                    // nextNumber is used up here, before the user confirms. The else branch below rolls
+                    // it back.
+                    string doc =  "[" + nextNumber++ + "] " + this.QKZZ.Text + "." + this.QKTM.Text + "[J]." + this.QKM.Text + ", ";
+                    // With nextNumber = 3, year 2012, volume 5, issue 3 and pages 32-42 the result is
+                    // "[3] A.T[J].J, 2012, 5(3):32-42." plus CRLF. Without a volume the tail is
                     // "2012(3):32-42.".
                     if (this.QKJH.Text == "" && this.QKQZYM.Text == "形如 “32-42”")
                         doc = doc + this.QKCBNF.Text + "(" + this.QKQS.Text + ").\r\n";
@@ -94,12 +94,13 @@ namespace 参考文献生成器
                         // Appending keeps earlier entries. Every entry ends with CRLF, so the
                         // multiline doclist shows one entry per line.
                         this.doclist.Text += doc;
-                        // The caption uses i - 1 because i has already moved past this entry.
-                        this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                        // The caption uses nextNumber - 1 because nextNumber has already moved past
+                        // this entry.
+                        this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
 
                      }
                     else
-                        i = i - 1;
+                        nextNumber = nextNumber - 1;
             }
             else
                 MessageBox.Show("*为必填项！", "提示！");
@@ -112,16 +113,16 @@ namespace 参考文献生成器
         {
             if (this.BZZZ.Text != "形如 “张三,李四”" && this.BZTM.Text != "" && this.BZM.Text != "" && this.BZCBRQ.Text != "" && this.BZBC.Text != "" )
             {
-                string doc = "[" + i++ + "] " + this.BZZZ.Text + "." + this.BZTM.Text + "[N]." + this.BZM.Text + ", " + this.BZCBRQ.Text + "(" + this.BZBC.Text  + ").\r\n";
+                string doc = "[" + nextNumber++ + "] " + this.BZZZ.Text + "." + this.BZTM.Text + "[N]." + this.BZM.Text + ", " + this.BZCBRQ.Text + "(" + this.BZBC.Text  + ").\r\n";
 
                 if (MessageBox.Show("确认添加？",
                         "提示！", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     this.doclist.Text += doc;
-                    this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                    this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
                 }
                 else
-                    i = i - 1;
+                    nextNumber = nextNumber - 1;
                 
             }
             else
@@ -176,7 +177,7 @@ namespace 参考文献生成器
             {
                 // Edition always follows the title. With TSBC "2", place "X", publisher "P", year
                 // 2010 and pages 10-20 the result is "[2] A.B[M].2.X:P, 2010 :10-20.".
-                string doc = "[" + i++ + "] " + this.TSZZ.Text + "." + this.TSMC.Text + "[M]." + this.TSBC.Text + ".";
+                string doc = "[" + nextNumber++ + "] " + this.TSZZ.Text + "." + this.TSMC.Text + "[M]." + this.TSBC.Text + ".";
                     if (this.TSCBD.Text == "" && this.TSQZYM.Text == "形如 “32-42”")
                         doc = doc + this.TSCBDW.Text + ", " + this.TSCBNF.Text + ".\r\n";
                     else if (this.TSCBD.Text != "" && this.TSQZYM.Text == "形如 “32-42”")
@@ -190,10 +191,10 @@ namespace 参考文献生成器
                             "提示！", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         this.doclist.Text += doc;
-                        this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                        this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
                     }
                     else
-                        i = i - 1;
+                        nextNumber = nextNumber - 1;
                 
             }
             else
@@ -221,7 +222,7 @@ namespace 参考文献生成器
         {
             if (this.LWZZ.Text != "形如 “张三,李四”" && this.LWTM.Text != "" && this.LWBCDW.Text != "" && this.LWNF.Text != "")
             {
-                string doc = "[" + i++ + "] " + this.LWZZ.Text + "." + this.LWTM.Text + "[D].";
+                string doc = "[" + nextNumber++ + "] " + this.LWZZ.Text + "." + this.LWTM.Text + "[D].";
                     if (this.LWBCD.Text == "")
                         doc = doc + this.LWBCDW.Text + ", " + this.LWNF.Text + ".\r\n";
                     else
@@ -231,10 +232,10 @@ namespace 参考文献生成器
                             "提示！", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         this.doclist.Text += doc;
-                        this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                        this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
                     }
                     else
-                        i = i - 1;
+                        nextNumber = nextNumber - 1;
 
             }
             else
@@ -260,16 +261,16 @@ namespace 参考文献生成器
         {
             if (this.BGZZ.Text != "形如 “张三,李四”" && this.BGTM.Text != "" && this.BGD.Text != "" && this.ZBDW.Text != "" && this.BGNF.Text != "" )
             {
-                string doc = "[" + i++ + "] " + this.BGZZ.Text + "." + this.BGTM.Text + "[R]." + this.BGD.Text + ":" + this.ZBDW.Text + ", " + this.BGNF.Text + ".\r\n";
+                string doc = "[" + nextNumber++ + "] " + this.BGZZ.Text + "." + this.BGTM.Text + "[R]." + this.BGD.Text + ":" + this.ZBDW.Text + ", " + this.BGNF.Text + ".\r\n";
 
                 if (MessageBox.Show("确认添加？",
                         "提示！", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     this.doclist.Text += doc;
-                    this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                    this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
                 }
                 else
-                    i = i - 1;
+                    nextNumber = nextNumber - 1;
             }
             else
                 MessageBox.Show("*为必填项！", "提示！");
@@ -296,7 +297,7 @@ namespace 参考文献生成器
         {
             if (this.WXZRZ.Text != "" && this.WXTM.Text != "" && this.WXYYRQ.Text != "形如 “2012-3-1”" && this.WXFWLJ.Text != "")
             {
-                string doc = "[" + i++ + "] " + this.WXZRZ.Text + "." + this.WXTM.Text + "[EB/OL].";
+                string doc = "[" + nextNumber++ + "] " + this.WXZRZ.Text + "." + this.WXTM.Text + "[EB/OL].";
                     if (this.WXCBN.Text != "")
                         doc = doc + this.WXCBN.Text + "[" + this.WXYYRQ.Text + "]." + this.WXFWLJ.Text + ".\r\n";
                     else
@@ -306,10 +307,10 @@ namespace 参考文献生成器
                             "提示！", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         this.doclist.Text += doc;
-                        this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                        this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
                     }
                     else
-                        i = i - 1;
+                        nextNumber = nextNumber - 1;
             }
             else
                 MessageBox.Show("*为必填项！", "提示！");
@@ -348,7 +349,7 @@ namespace 参考文献生成器
         {
             if (this.LWJZZ.Text != "形如 “张三,李四”" && this.LWJTM.Text != "" && this.LWJM.Text != "" && this.LWJCBDW.Text != "" && this.LWJCBNF.Text != "")
             {
-                string doc = "[" + i++ + "] " + this.LWJZZ.Text + "." + this.LWJTM.Text + "[A].";
+                string doc = "[" + nextNumber++ + "] " + this.LWJZZ.Text + "." + this.LWJTM.Text + "[A].";
                     // When present, the editor comes before the collection name, followed by ".".
                     // Page ranges are appended after the year.
                     if (this.LWJZB.Text == "" && this.LWJCBD.Text == "" && this.LWJQZYM.Text == "形如 “32-42”")
@@ -372,10 +373,10 @@ namespace 参考文献生成器
                             "提示！", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         this.doclist.Text += doc;
-                        this.groupBox2.Text = "已添加 " + (i-1) + " 篇参考文献";
+                        this.groupBox2.Text = "已添加 " + (nextNumber-1) + " 篇参考文献";
                     }
                     else
-                        i = i - 1;
+                        nextNumber = nextNumber - 1;
             }
             else
                 MessageBox.Show("*为必填项！", "提示！");
